@@ -70,13 +70,12 @@ public class versus : MonoBehaviour {
 	public void Start ()
 	{
 
-		// Next runs before totalCount is loaded below, so its totalCount checks see the value held
-		// before Start. That is 0 from the initializer unless it was set in the Inspector.
+		// totalCount is loaded before Next runs, so its totalCount checks see the saved total.
+		totalCount = PlayerPrefs.GetInt ("spTotal");
 		Next ();
 
 		// Balance recomputes totalCount from the per-quote keys right away and then rewrites
 		// spTotal.
-		totalCount = PlayerPrefs.GetInt ("spTotal");
 		Balance ();
 	}
 
