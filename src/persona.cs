@@ -97,8 +97,8 @@ public class persona : MonoBehaviour
 	public void balanceP()
 	{
 		totalP=0;
-		// Covers indices 0 to 115. The 5800 check in NextP is 116 * 50 and depends on this count.
-		for(int i=0;i<116;i++)
+		// Covers indices 0 to 116. The 5850 check in NextP is 117 * 50 and depends on this count.
+		for(int i=0;i<117;i++)
 			totalP += PlayerPrefs.GetInt ("spPerson"+i);
 		
 	}
@@ -115,10 +115,10 @@ public class persona : MonoBehaviour
 		// while idea is not empty.
 		nIdea = Random.Range(0,idea.Count);
 		
-		// balanceP sums 116 keys that hold 0 or 50 each, so 5800 (116 * 50) means every one of
+		// balanceP sums 117 keys that hold 0 or 50 each, so 5850 (117 * 50) means every one of
 		// them has been answered; only then is the retry loop skipped and a seen quote may be
 		// shown again.
-		if(totalP != 5800)
+		if(totalP != 5850)
 			while(PlayerPrefs.GetInt ("spPerson"+nIdea) == 50)
 			{
 				nIdea = Random.Range(0,idea.Count);

@@ -90,9 +90,9 @@ public class versus : MonoBehaviour {
 		// The total starts again from zero on every call, so a stored spTotal never adds into it.
 		totalCount = 0;
 		
-		// Reads keys spScore0 to spScore115. A key never written reads as 0, so unanswered quotes
+		// Reads keys spScore0 to spScore116. A key never written reads as 0, so unanswered quotes
 		// add nothing.
-		for (int i = 0; i < 116; i++) {
+		for (int i = 0; i < 117; i++) {
 			
 			totalCount = totalCount + PlayerPrefs.GetInt ("spScore" + i);		
 		}
@@ -147,9 +147,9 @@ public class versus : MonoBehaviour {
 		// idea.Count - 1.
 		nIdea = UnityEngine.Random.Range (0, idea.Count);
 		
-		// 10440 is 116 × 90, the sum Balance gets when each of its 116 keys holds 90. At exactly
+		// 10530 is 117 × 90, the sum Balance gets when each of its 117 keys holds 90. At exactly
 		// that total the reroll below is skipped and any quote may come up.
-		if (totalCount != 10440) {
+		if (totalCount != 10530) {
 			// Draws again while the drawn quote's saved score is 90. totalCount does not change
 			// inside the loop, so at 10500 or more the loop always stops after one redraw.
 			// Otherwise it ends only when a quote whose score is not 90 comes up.
@@ -193,6 +193,10 @@ public class versus : MonoBehaviour {
 			if (tempAuth [n] [0] != byWho) {
 				guess [indx].transform.GetChild (0).GetComponent<Text> ().text = (String)tempAuth [n] [0];
 				tempAuth.RemoveAt (n);
+			} else {
+				// A draw that hits the true author is made again for the same slot, so every
+				// slot holds a decoy before the true author is written over one of them.
+				indx--;
 			}
 		}
 		

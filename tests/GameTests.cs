@@ -183,13 +183,12 @@ public class personaTests : run
 	[Fact]
 	public void NextPPrefersAQuoteNotYetAnswered()
 	{
-		for (int i = 0; i < 117; i++)
-			if (i != 7)
-				PlayerPrefs.SetInt("spPerson" + i, 50);
+		for (int i = 0; i < 116; i++)
+			PlayerPrefs.SetInt("spPerson" + i, 50);
 		load();
-		Assert.Equal(p.idea[7][0], text(p.quoteText));
+		Assert.Equal(p.idea[116][0], text(p.quoteText));
 		g.Press("NextP");
-		Assert.Equal(p.idea[7][0], text(p.quoteText));
+		Assert.Equal(p.idea[116][0], text(p.quoteText));
 	}
 
 	[Fact]
@@ -226,27 +225,28 @@ public class versusTests : run
 	}
 
 	/// <summary>
-	/// Balance totals the quotes from index 0 to 115, so a round on the last quote (116) would
-	/// not show in the score label.
+	/// Were a draw that hits the true author to leave its slot as it was, a button would be blank
+	/// in about one opening in twelve and a name would repeat in about one later round in 140,
+	/// so 300 openings of 20 rounds each would show both every time.
 	/// </summary>
-	void nextCountedRound()
-	{
-		while (versus.nIdea == 116)
-			g.Press("Next");
-	}
-
 	[Fact]
-	public void ARoundShowsOneEntryWithItsAuthorOnAButton()
+	public void ARoundShowsOneEntryWithItsAuthorOnceAmongThreeNames()
 	{
-		load();
-		for (int round = 0; round < 2; round++)
+		for (int opening = 0; opening < 300; opening++)
 		{
-			List<string> entry = v.idea[versus.nIdea];
-			Assert.Equal(entry[0], text(v.quoteText));
-			Assert.Equal(entry[1], text(v.KvsA));
-			Assert.Equal(entry[2], text(v.byText));
-			Assert.Contains(entry[2], new[] { author(0), author(1), author(2) });
-			g.Press("Next");
+			load();
+			for (int round = 0; round < 20; round++)
+			{
+				List<string> entry = v.idea[versus.nIdea];
+				Assert.Equal(entry[0], text(v.quoteText));
+				Assert.Equal(entry[1], text(v.KvsA));
+				Assert.Equal(entry[2], text(v.byText));
+				string[] names = { author(0), author(1), author(2) };
+				Assert.DoesNotContain("", names);
+				Assert.Equal(3, names.Distinct().Count());
+				Assert.Contains(entry[2], names);
+				g.Press("Next");
+			}
 		}
 	}
 
@@ -256,7 +256,7 @@ public class versusTests : run
 	public void TheSchoolButtonScoresOnlyTheRightSchool(string button, string school)
 	{
 		load();
-		while (v.kvsAs != school || versus.nIdea == 116)
+		while (v.kvsAs != school)
 			g.Press("Next");
 		int quote = versus.nIdea;
 		g.Press(button);
@@ -280,7 +280,6 @@ public class versusTests : run
 	public void TheRightAuthorSavesTheBonusAndAWrongOneNothing()
 	{
 		load();
-		nextCountedRound();
 		g.Press(v.kvsAs == "Austrian" ? "checkA" : "checkK");
 		int quote = versus.nIdea;
 		g.Press("thisButton " + Enumerable.Range(0, 3).First(i => author(i) == v.byWho));
@@ -333,13 +332,14 @@ public class versusTests : run
 	[Fact]
 	public void NextPrefersAQuoteWithoutItsBonus()
 	{
-		for (int i = 0; i < 117; i++)
-			if (i != 3)
-				PlayerPrefs.SetInt("spScore" + i, 90);
+		for (int i = 0; i < 116; i++)
+			PlayerPrefs.SetInt("spScore" + i, 90);
 		load();
-		Assert.Equal(3, versus.nIdea);
+		Assert.Equal(116, versus.nIdea);
 		g.Press("Next");
-		Assert.Equal(3, versus.nIdea);
+		Assert.Equal(116, versus.nIdea);
+		g.Press(v.kvsAs == "Austrian" ? "checkA" : "checkK");
+		Assert.Equal("Your Score: " + (116 * 90 + 45) + " ", text(v.totalscoreText));
 	}
 
 	[Fact]
@@ -347,7 +347,7 @@ public class versusTests : run
 	{
 		for (int i = 0; i < 117; i++)
 			PlayerPrefs.SetInt("spScore" + i, 90);
-		PlayerPrefs.SetInt("spTotal", 10440);
+		PlayerPrefs.SetInt("spTotal", 117 * 90);
 		Task opening = Task.Run(() => load());
 		Assert.Same(opening, await Task.WhenAny(opening, Task.Delay(TimeSpan.FromSeconds(5))));
 		Assert.Contains(v.idea, q => q[0] == text(v.quoteText));
