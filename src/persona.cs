@@ -78,10 +78,10 @@ public class persona : MonoBehaviour
 		plupKeynesian.GetComponent<Text>().text="Keynesian: " + meKeynesian;
 		plupAustrian.GetComponent<Text>().text="Austrian: " + meAustrian;
 
-		// Every point moves the marker 2 units: Keynesian points push it left and Austrian points
-		// push it right. For example, a start x of 0 with 3 Keynesian and 5 Austrian points gives
-		// 0 - 6 + 10 = 4.
-		var move1 = plupos + (2 * meKeynesian * -1) + (2 * meAustrian);
+		// Every point up to 99 moves the marker 2 units, as Agree and disAgree stop moving it at
+		// 100: Keynesian points push it left and Austrian points push it right. For example, a
+		// start x of 0 with 3 Keynesian and 5 Austrian points gives 0 - 6 + 10 = 4.
+		var move1 = plupos + (2 * System.Math.Min(meKeynesian, 99) * -1) + (2 * System.Math.Min(meAustrian, 99));
 		Vector3 pos = plup.transform.position;
 		pos.x = move1;
 		plup.transform.position = pos;
