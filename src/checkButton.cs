@@ -1,27 +1,30 @@
+using UnityEngine;
+using UnityEngine.UI;
+
 [System.Serializable]
-[UnityEngine.RequireComponent(typeof(UnityEngine.AudioSource))]
-public class checkButton : UnityEngine.MonoBehaviour
+[RequireComponent(typeof(AudioSource))]
+public class checkButton : MonoBehaviour
 {
-	public UnityEngine.GameObject versustotal;
-	public UnityEngine.AudioClip successSound;
-	public UnityEngine.AudioClip failSound;
+	public GameObject versustotal;
+	public AudioClip successSound;
+	public AudioClip failSound;
 	public virtual void thisButton()
 	{
 		// Uses the first Text found under this button, so the label must be the only or first Text
 		// child.
-		System.String n = ((global::UnityEngine.UI.Text)(object)((UnityEngine.Component)this).GetComponentInChildren(typeof(global::UnityEngine.UI.Text))).text;
-		if (n == ((global::versus)(object)versustotal.GetComponent(typeof(global::versus))).byWho)
+		string label = GetComponentInChildren<Text>().text;
+		if (label == versustotal.GetComponent<versus>().byWho)
 		{
 			// Each question index keeps its own key, so a right answer always overwrites that
 			// question's score with 90.
-			UnityEngine.PlayerPrefs.SetInt(("spScore" + global::versus.nIdea), 90);
-			UnityEngine.AudioSource.PlayClipAtPoint(successSound, UnityEngine.GameObject.FindGameObjectWithTag("MainCamera").transform.position, 1);
-			((global::versus)(object)versustotal.GetComponent(typeof(global::versus))).Balance();
+			PlayerPrefs.SetInt("spScore" + versus.nIdea, 90);
+			AudioSource.PlayClipAtPoint(successSound, GameObject.FindGameObjectWithTag("MainCamera").transform.position, 1);
+			versustotal.GetComponent<versus>().Balance();
 		}
 		// Re-reads byWho after Balance has run, so if Balance changes byWho, a correct answer can
 		// also play the fail sound.
-		if (n != ((global::versus)(object)versustotal.GetComponent(typeof(global::versus))).byWho) UnityEngine.AudioSource.PlayClipAtPoint(failSound, UnityEngine.GameObject.FindGameObjectWithTag("MainCamera").transform.position, 1);
-		((global::versus)(object)versustotal.GetComponent(typeof(global::versus))).Next();
+		if (label != versustotal.GetComponent<versus>().byWho) AudioSource.PlayClipAtPoint(failSound, GameObject.FindGameObjectWithTag("MainCamera").transform.position, 1);
+		versustotal.GetComponent<versus>().Next();
 	}
 	public virtual void Main()
 	{

@@ -24,9 +24,9 @@ namespace UnityEngine
 			return gameObject.GetComponent<T>();
 		}
 
-		public Component GetComponentInChildren(Type type)
+		public T GetComponentInChildren<T>() where T : Component
 		{
-			return gameObject.GetComponentInChildren(type);
+			return gameObject.GetComponentInChildren<T>();
 		}
 	}
 
