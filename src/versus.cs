@@ -170,9 +170,9 @@ public class versus : MonoBehaviour {
 
 		// Each idea entry is laid out as [0] quote text, [1] school, [2] author. Every read here
 		// and in checkA and checkK depends on that order.
-		nextIdea = (String)idea [nIdea] [0];
-		byWho = (String)idea [nIdea] [2];
-		kvsAs = (String)idea [nIdea] [1];
+		nextIdea = idea [nIdea] [0];
+		byWho = idea [nIdea] [2];
+		kvsAs = idea [nIdea] [1];
 		
 		// A shallow copy of the outer list. Removing picked authors from it keeps a name from
 		// appearing on two buttons in one round, and auth itself keeps every name for later
@@ -191,7 +191,7 @@ public class versus : MonoBehaviour {
 			// The comparison is an exact, case-sensitive string match. An author in idea[2] is
 			// only kept out of the decoys if it is spelled exactly as in auth.
 			if (tempAuth [n] [0] != byWho) {
-				guess [indx].transform.GetChild (0).GetComponent<Text> ().text = (String)tempAuth [n] [0];
+				guess [indx].transform.GetChild (0).GetComponent<Text> ().text = tempAuth [n] [0];
 				tempAuth.RemoveAt (n);
 			} else {
 				// A draw that hits the true author is made again for the same slot, so every
@@ -202,12 +202,12 @@ public class versus : MonoBehaviour {
 		
 		// The correct author is written last, so it replaces whatever decoy was put in slot l in
 		// the loop above.
-		guess [RuntimeServices.UnboxInt32(l)].transform.GetChild(0).GetComponent<Text>().text = (String)byWho;
+		guess [RuntimeServices.UnboxInt32(l)].transform.GetChild(0).GetComponent<Text>().text = byWho;
 		
 		
 		quoteText.GetComponent<Text> ().text = nextIdea;
-		byText.GetComponent<Text> ().text = byWho + "";
-		KvsA.GetComponent<Text> ().text = kvsAs + "";
+		byText.GetComponent<Text> ().text = byWho;
+		KvsA.GetComponent<Text> ().text = kvsAs;
 		
 	}
 
@@ -240,7 +240,7 @@ public class versus : MonoBehaviour {
 	public void checkA ()
 	{
 
-		if ((String)idea [nIdea] [1] == "Austrian") {
+		if (idea [nIdea] [1] == "Austrian") {
 
 			wrongrights = "You are Right!";
 			wrongright.GetComponent<Text> ().text = wrongrights;
@@ -258,7 +258,7 @@ public class versus : MonoBehaviour {
 			bonus.SetActive (true);
 
 		}
-		if ((String)idea [nIdea] [1] == "Keynesian") {
+		if (idea [nIdea] [1] == "Keynesian") {
 			AudioSource.PlayClipAtPoint(failSound, GameObject.FindGameObjectWithTag("MainCamera").transform.position, 1);
 			wrongrights = "You are Wrong";
 			wrongright.GetComponent<Text> ().text = wrongrights;
@@ -284,7 +284,7 @@ public class versus : MonoBehaviour {
 	public void checkK ()
 	{
 		
-		if ((String)idea [nIdea] [1] == "Keynesian") {
+		if (idea [nIdea] [1] == "Keynesian") {
 			
 			
 			wrongrights = "You are Right!";
@@ -297,7 +297,7 @@ public class versus : MonoBehaviour {
 			bonus.SetActive (true);
 			
 		}
-		if ((String)idea [nIdea] [1] == "Austrian") {
+		if (idea [nIdea] [1] == "Austrian") {
 			wrongrights = "You are Wrong";
 			wrongright.GetComponent<Text> ().text = wrongrights;
 			AudioSource.PlayClipAtPoint(failSound, GameObject.FindGameObjectWithTag("MainCamera").transform.position, 1);
