@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using UnityEngine.UI;
-using Boo.Lang.Runtime;
 
 /// <summary>
 /// Drives one round of the quiz. It picks a quote, fills three author buttons, scores the school
@@ -163,10 +162,7 @@ public class versus : MonoBehaviour {
 		}
 
 		// Holds the slot indices 0, 1 and 2. One is drawn below to carry the correct author.
-		UnityScript.Lang.Array numbers = new UnityScript.Lang.Array ();
-		numbers [0] = 0;
-		numbers [1] = 1;
-		numbers [2] = 2;
+		int[] numbers = {0, 1, 2};
 
 		// Each idea entry is laid out as [0] quote text, [1] school, [2] author. Every read here
 		// and in checkA and checkK depends on that order.
@@ -179,9 +175,9 @@ public class versus : MonoBehaviour {
 		// rounds.
 		List<List<String>> tempAuth = new List<List<String>> (auth);
 
-		// numbers.length is 3, so i and the slot it names run from 0 to 2.
-		int i = UnityEngine.Random.Range (0, numbers.length);
-		object l = numbers [i];
+		// numbers.Length is 3, so i and the slot it names run from 0 to 2.
+		int i = UnityEngine.Random.Range (0, numbers.Length);
+		int authorSlot = numbers [i];
 		
 
 		for (int indx = 0; indx < 3; indx++) {
@@ -200,9 +196,9 @@ public class versus : MonoBehaviour {
 			}
 		}
 		
-		// The correct author is written last, so it replaces whatever decoy was put in slot l in
-		// the loop above.
-		guess [RuntimeServices.UnboxInt32(l)].transform.GetChild(0).GetComponent<Text>().text = byWho;
+		// The correct author is written last, so it replaces whatever decoy was put in authorSlot
+		// in the loop above.
+		guess [authorSlot].transform.GetChild(0).GetComponent<Text>().text = byWho;
 		
 		
 		quoteText.GetComponent<Text> ().text = nextIdea;
