@@ -81,9 +81,8 @@ public class persona : MonoBehaviour
 		// Every point up to 99 moves the marker 2 units, as Agree and disAgree stop moving it at
 		// 100: Keynesian points push it left and Austrian points push it right. For example, a
 		// start x of 0 with 3 Keynesian and 5 Austrian points gives 0 - 6 + 10 = 4.
-		var move1 = plupos + (2 * System.Math.Min(meKeynesian, 99) * -1) + (2 * System.Math.Min(meAustrian, 99));
 		Vector3 pos = plup.transform.position;
-		pos.x = move1;
+		pos.x = plupos + (2 * System.Math.Min(meKeynesian, 99) * -1) + (2 * System.Math.Min(meAustrian, 99));
 		plup.transform.position = pos;
 	
 		totalCount = PlayerPrefs.GetInt("spTotal");
@@ -168,10 +167,9 @@ public class persona : MonoBehaviour
 			// counting.
 			if(meAustrian < 100)
 			{
-				var move = plup.gameObject.transform.position.x + 2;
-				Vector3 pos = plup.gameObject.transform.position;
-				pos.x = move;
-				plup.gameObject.transform.position = pos;
+				Vector3 pos = plup.transform.position;
+				pos.x += 2;
+				plup.transform.position = pos;
 			}
 	
 		plupAustrian.GetComponent<Text>().text="Austrian: " + meAustrian;
@@ -192,10 +190,9 @@ public class persona : MonoBehaviour
 			if(meKeynesian < 100)
 			{
 				// Keynesian points move the marker left, the mirror of the Austrian branch.
-				var move1 = plup.gameObject.transform.position.x - 2;
-				Vector3 pos = plup.gameObject.transform.position;
-				pos.x = move1;
-				plup.gameObject.transform.position = pos;
+				Vector3 pos = plup.transform.position;
+				pos.x -= 2;
+				plup.transform.position = pos;
 			}
 				
 			AudioSource.PlayClipAtPoint(successSound, GameObject.FindGameObjectWithTag("MainCamera").transform.position,1);
@@ -229,10 +226,9 @@ public class persona : MonoBehaviour
 			plupKeynesian.GetComponent<Text>().text="Keynesian: " + meKeynesian;
 			if(meKeynesian < 100)
 			{
-				var move = plup.gameObject.transform.position.x - 2;
-				Vector3 pos = plup.gameObject.transform.position;
-				pos.x = move;
-				plup.gameObject.transform.position = pos;
+				Vector3 pos = plup.transform.position;
+				pos.x -= 2;
+				plup.transform.position = pos;
 			}
 				
 			AudioSource.PlayClipAtPoint(successSound, GameObject.FindGameObjectWithTag("MainCamera").transform.position,1);
@@ -247,10 +243,9 @@ public class persona : MonoBehaviour
 			// The marker stops moving for Austrian points at the same limit of 100 as in Agree.
 			if(meAustrian < 100)
 			{
-				var move1 = plup.gameObject.transform.position.x + 2;
-				Vector3 pos = plup.gameObject.transform.position;
-				pos.x = move1;
-				plup.gameObject.transform.position = pos;
+				Vector3 pos = plup.transform.position;
+				pos.x += 2;
+				plup.transform.position = pos;
 			}
 				
 		plupAustrian.GetComponent<Text>().text="Austrian: " + meAustrian;
