@@ -55,8 +55,6 @@ namespace UnityEngine
 			onScreen.Add(this);
 		}
 
-		public GameObject gameObject { get { return this; } }
-
 		public bool activeSelf { get { return active; } }
 
 		public void SetActive(bool value)
